@@ -15,12 +15,6 @@ namespace Windows.UI.Xaml.Media
 
     public class FontFamily
     {
-        public FontFamily(string familyName)
-        {
-            Source = familyName;
-        }
-
-        public string Source { get; private set; }
     }
 
     public class Transform : DependencyObject
