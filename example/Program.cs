@@ -30,7 +30,7 @@ namespace ToastinetWinRT.Example
                 }
                 else if (member == null || pair.Length < 2)
                 {
-                    Console.WriteLine("skipped {0}: Toastinet has no such attribute", argument);
+                    Console.WriteLine("skipped {0}: not a Name=value attribute of Toastinet", argument);
                 }
                 else
                 {
