@@ -404,99 +404,101 @@ namespace ToastinetWinRT.ToastinetWinRT_XamlTypeInfo
         private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
         {
             global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember xamlMember = null;
+            global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType userType;
+
             switch (longMemberName)
             {
             case "ToastinetWinRT.Toastinet.ShowLogo":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType0 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "ShowLogo", "Boolean");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_0_Toastinet_ShowLogo;
                 xamlMember.Setter = set_0_Toastinet_ShowLogo;
                 break;
             case "ToastinetWinRT.Toastinet.Background":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType1 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "Background", "Windows.UI.Xaml.Media.SolidColorBrush");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_1_Toastinet_Background;
                 xamlMember.Setter = set_1_Toastinet_Background;
                 break;
             case "ToastinetWinRT.Toastinet.TextHAlignment":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType2 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "TextHAlignment", "Windows.UI.Xaml.HorizontalAlignment");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_2_Toastinet_TextHAlignment;
                 xamlMember.Setter = set_2_Toastinet_TextHAlignment;
                 break;
             case "ToastinetWinRT.Toastinet.Message":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType3 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "Message", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_3_Toastinet_Message;
                 xamlMember.Setter = set_3_Toastinet_Message;
                 break;
             case "ToastinetWinRT.Toastinet.Duration":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType4 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "Duration", "Int32");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_4_Toastinet_Duration;
                 xamlMember.Setter = set_4_Toastinet_Duration;
                 break;
             case "ToastinetWinRT.Toastinet.TextWrapping":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType5 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "TextWrapping", "Windows.UI.Xaml.TextWrapping");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_5_Toastinet_TextWrapping;
                 xamlMember.Setter = set_5_Toastinet_TextWrapping;
                 break;
             case "ToastinetWinRT.Toastinet.InvertedHeight":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType6 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "InvertedHeight", "Int32");
                 xamlMember.Getter = get_6_Toastinet_InvertedHeight;
                 xamlMember.SetIsReadOnly();
                 break;
             case "ToastinetWinRT.Toastinet.Height":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType7 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "Height", "Int32");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_7_Toastinet_Height;
                 xamlMember.Setter = set_7_Toastinet_Height;
                 break;
             case "ToastinetWinRT.Toastinet.Title":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType8 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "Title", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_8_Toastinet_Title;
                 xamlMember.Setter = set_8_Toastinet_Title;
                 break;
             case "ToastinetWinRT.Toastinet.Image":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType9 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "Image", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_9_Toastinet_Image;
                 xamlMember.Setter = set_9_Toastinet_Image;
                 break;
             case "ToastinetWinRT.Toastinet.AnimationType":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType10 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "AnimationType", "ToastinetWinRT.AnimationType");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_10_Toastinet_AnimationType;
                 xamlMember.Setter = set_10_Toastinet_AnimationType;
                 break;
             case "ToastinetWinRT.Toastinet.FontFamily":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType11 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "FontFamily", "Windows.UI.Xaml.Media.FontFamily");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_11_Toastinet_FontFamily;
                 xamlMember.Setter = set_11_Toastinet_FontFamily;
                 break;
             case "ToastinetWinRT.Toastinet.WidthToClosed":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType12 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "WidthToClosed", "Int32");
                 xamlMember.Getter = get_12_Toastinet_WidthToClosed;
                 xamlMember.SetIsReadOnly();
                 break;
             case "ToastinetWinRT.Toastinet.WidthToOpened":
-                global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType xamlUserType13 = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)this.GetXamlTypeByName("ToastinetWinRT.Toastinet");
+                userType = (global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ToastinetWinRT.Toastinet");
                 xamlMember = new global::ToastinetWinRT.ToastinetWinRT_XamlTypeInfo.XamlMember(this, "WidthToOpened", "Int32");
                 xamlMember.Getter = get_13_Toastinet_WidthToOpened;
                 xamlMember.SetIsReadOnly();
